@@ -953,4 +953,721 @@ namespace LORVIVIO.TallaLin.UI.ServiceProxy.Admin {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ResponseBase", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Comm" +
+        "on")]
+    public partial class ResponseBase : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private string MessageField;
+        
+        private StatusCode StatusField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message {
+            get {
+                return this.MessageField;
+            }
+            set {
+                this.MessageField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public StatusCode Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                this.StatusField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserProfile", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Secur" +
+        "ity")]
+    public partial class UserProfile : BaseUserProfile {
+        
+        private int DEFAULT_NETWORK_IDField;
+        
+        private string EMAIL_ADDRESSField;
+        
+        private int MANAGER_IDField;
+        
+        private string RESTRICTED_YNField;
+        
+        private int VPN_IDField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DEFAULT_NETWORK_ID {
+            get {
+                return this.DEFAULT_NETWORK_IDField;
+            }
+            set {
+                this.DEFAULT_NETWORK_IDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EMAIL_ADDRESS {
+            get {
+                return this.EMAIL_ADDRESSField;
+            }
+            set {
+                this.EMAIL_ADDRESSField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int MANAGER_ID {
+            get {
+                return this.MANAGER_IDField;
+            }
+            set {
+                this.MANAGER_IDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RESTRICTED_YN {
+            get {
+                return this.RESTRICTED_YNField;
+            }
+            set {
+                this.RESTRICTED_YNField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int VPN_ID {
+            get {
+                return this.VPN_IDField;
+            }
+            set {
+                this.VPN_IDField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ActivateFuncResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class ActivateFuncResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ActivateModuleResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class ActivateModuleResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ActivateRoleResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class ActivateRoleResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetNextUserIDResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class GetNextUserIDResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InsertSecurityRoleResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class InsertSecurityRoleResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InsertSecRoleFuncResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class InsertSecRoleFuncResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InsertSecurityUserResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class InsertSecurityUserResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InsertSecUserRoleResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class InsertSecUserRoleResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AdminInsertResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class AdminInsertResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateAccountExecInfoResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class UpdateAccountExecInfoResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateSecRoleResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class UpdateSecRoleResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateSecUserResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class UpdateSecUserResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AdminUpdateResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class AdminUpdateResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateModuleParamInfoResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class UpdateModuleParamInfoResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeleteSecUserResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class DeleteSecUserResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeleteSecUserRoleResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class DeleteSecUserRoleResponse : ResponseBase {
+        
+        private int ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AccountExecInfoResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class AccountExecInfoResponse : ResponseBase {
+        
+        private AccountExecInfo[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AccountExecInfo[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetOpenSessionsResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class GetOpenSessionsResponse : ResponseBase {
+        
+        private OpenSessions ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public OpenSessions Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetSecUserResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class GetSecUserResponse : ResponseBase {
+        
+        private SecUserProfile ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SecUserProfile Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUsersForRoleResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class GetUsersForRoleResponse : ResponseBase {
+        
+        private SecUserProfileRole[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SecUserProfileRole[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllRolesResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class GetAllRolesResponse : ResponseBase {
+        
+        private AllRoles[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AllRoles[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetRolesResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class GetRolesResponse : ResponseBase {
+        
+        private AllRoles[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AllRoles[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllModulesResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class GetAllModulesResponse : ResponseBase {
+        
+        private Modules[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Modules[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllRoleFunctionsResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class GetAllRoleFunctionsResponse : ResponseBase {
+        
+        private Modules[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Modules[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllFunctionsResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class GetAllFunctionsResponse : ResponseBase {
+        
+        private RoleFunctions[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public RoleFunctions[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetLockEntityResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class GetLockEntityResponse : ResponseBase {
+        
+        private LockEntity ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public LockEntity Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserClientResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class UserClientResponse : ResponseBase {
+        
+        private UserClients[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public UserClients[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EntityTypeResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class EntityTypeResponse : ResponseBase {
+        
+        private EntityType[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EntityType[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ModuleParamsResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class ModuleParamsResponse : ResponseBase {
+        
+        private ModuleParams[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ModuleParams[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetGetSchedulerDetailsResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class GetGetSchedulerDetailsResponse : ResponseBase {
+        
+        private ModuleParams[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ModuleParams[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ChannelParamsResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class ChannelParamsResponse : ResponseBase {
+        
+        private ChannelParams[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ChannelParams[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ChannelsByModuleResponse", Namespace="http://schemas.datacontract.org/2004/07/LORVIVIO.TallaLin.MT.DataContracts.Admi" +
+        "n")]
+    public partial class ChannelsByModuleResponse : ResponseBase {
+        
+        private ChannelsByModule[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ChannelsByModule[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+    }
 }
