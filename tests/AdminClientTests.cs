@@ -95,6 +95,7 @@ namespace ServiceProxy.Tests {
             int userID = this.admin.GetNextUserID().Result;
             Assert.Equal(userID, this.admin.InsertSecurityUser(userID, "Lopez", "Ana", "Y", "alopez", 1, 4, "ana@tallalin.test", "Jr", "M", 10, "N", 3).Result);
             Assert.Equal(userID + 1, this.admin.GetNextUserID().Result);
+            Assert.Equal(StatusCode.FAILED, this.admin.InsertSecurityUser(userID, "Ruiz", "Luis", "Y", "lruiz", 2, 0, "luis@tallalin.test", null, null, 11, "Y", 0).Status);
             SecUserProfile user = this.admin.GetSecurityUser(userID).Result;
             Assert.Equal(new object[] { "Lopez", "Ana", "Y", "alopez", 1, 4, "ana@tallalin.test", "Jr", "M", 10, "N", 3 },
                 new object[] { user.LAST_NAME, user.FIRST_NAME, user.ACTIVE_YN, user.LOGIN_ID, user.CREATE_USER, user.VPN_ID, user.EMAIL_ADDRESS, user.SUFFIX, user.MIDDLE_INITIAL, user.DEFAULT_NETWORK_ID, user.RESTRICTED_YN, user.MANAGER_ID });
@@ -104,6 +105,7 @@ namespace ServiceProxy.Tests {
             Assert.Equal(new object[] { "N", "ana.lopez@tallalin.test", 11, "Y", 2, 1 }, new object[] { user.ACTIVE_YN, user.EMAIL_ADDRESS, user.DEFAULT_NETWORK_ID, user.RESTRICTED_YN, user.UPDATE_USER, user.CREATE_USER });
             
             Assert.Equal(userID + 1, this.admin.InsertSecUser(userID + 1, "Ruiz", "Luis", "Y", "lruiz", 1, 0, "luis@tallalin.test", null, null, 10, 1).Result);
+            Assert.Equal(StatusCode.FAILED, this.admin.InsertSecUser(userID + 1, "Diaz", "Eva", "Y", "ediaz", 1, 0, "eva@tallalin.test", null, null, 10, 1).Status);
             Assert.Equal("lruiz", this.admin.GetSecurityUser(userID + 1).Result.LOGIN_ID);
             Assert.Equal(1, this.admin.DeleteSecurityUser(userID).Result);
             Assert.Equal(StatusCode.FAILED, this.admin.GetSecurityUser(userID).Status);
@@ -162,6 +164,11 @@ namespace ServiceProxy.Tests {
             Assert.Equal(new[] { false, true, false }, outlets.Select(o => o.IS_ACCOUNT_EXEC));
             Assert.Equal("TLN Sports", outlets[1].NAME);
             this.admin.UpdateAccountExecInfo(userID, 11, "N", 1);
+            Assert.DoesNotContain(this.admin.GetAccountExecInfo(userID, 1).Result, o => o.IS_ACCOUNT_EXEC);
+            
+            this.admin.UpdateAccountExecInfo(userID, 12, "Y", 1);
+            this.admin.DeleteSecurityUser(userID);
+            Assert.Equal(userID, this.NewUser("aexec2"));
             Assert.DoesNotContain(this.admin.GetAccountExecInfo(userID, 1).Result, o => o.IS_ACCOUNT_EXEC);
         }
         

@@ -211,13 +211,17 @@ namespace Stubs {
         }
         
         public InsertSecurityUserResponse InsertSecurityUser(int userID, string lastName, string firstName, string activeYN, string loginID, int createuserID, int vpnID, string emailAddress, string nameSuffix, string middleInitial, int defaultNetworkID, string restrictedYN, int ManagerID) {
+            if (this.users.ContainsKey(userID)) {
+                return new InsertSecurityUserResponse { Status = StatusCode.FAILED, Message = "User " + userID + " already exists" };
+            }
             this.users[userID] = new SecUserProfile { USER_ID = userID, CREATE_USER = createuserID, CREATE_DATETIME = DateTime.Now };
             this.SetUser(userID, lastName, firstName, activeYN, loginID, createuserID, vpnID, emailAddress, nameSuffix, middleInitial, defaultNetworkID, restrictedYN, ManagerID);
             return new InsertSecurityUserResponse { Result = userID };
         }
         
         public AdminInsertResponse InsertSecUser(int UserId, string LastnName, string firstName, string IsActive, string LoginId, int CreateUser, int vpnId, string emailAddress, string suffix, string middleInitial, int networkId, int userId1) {
-            return new AdminInsertResponse { Result = this.InsertSecurityUser(UserId, LastnName, firstName, IsActive, LoginId, CreateUser, vpnId, emailAddress, suffix, middleInitial, networkId, null, 0).Result };
+            InsertSecurityUserResponse inserted = this.InsertSecurityUser(UserId, LastnName, firstName, IsActive, LoginId, CreateUser, vpnId, emailAddress, suffix, middleInitial, networkId, null, 0);
+            return new AdminInsertResponse { Result = inserted.Result, Status = inserted.Status, Message = inserted.Message };
         }
         
         public GetSecUserResponse GetSecurityUser(int userID) {
@@ -239,6 +243,7 @@ namespace Stubs {
             }
             this.userRoles.RemoveWhere(a => a.Item2 == userID);
             this.userClients.RemoveAll(c => c.USER_ID == userID);
+            this.accountExecs.RemoveWhere(a => a.Item1 == userID);
             return new DeleteSecUserResponse { Result = 1 };
         }
         
